@@ -1,0 +1,6 @@
+namespace App.Helpers
+{
+	static class ValueHelpers
+	{
+	}
+}

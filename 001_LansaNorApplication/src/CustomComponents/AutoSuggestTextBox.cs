@@ -1,0 +1,1929 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+class NativeLibrary
+{
+    internal static extern bool LoadNativeLibraryFallback(string file_name, int base_address);
+    internal static extern bool LoadNativeLibrary(string file_name, int base_address);
+    internal static extern void ReleaseNativeLibrary(string some_string);
+
+    static bool isReady;
+    static bool firstFlag = false;
+    static bool secondFlag = false;
+    static bool isLoaded = false;
+
+    #region Stubs
+    internal static void ApplyOption(bool g)
+    {
+    }
+
+    internal static string InvertCharacters(string g)
+    {
+        string result = "";
+
+        for (int index = 0; index < g.Length; index++)
+        {
+            result += (char)(byte.MaxValue - (byte)g[index]);
+        }
+
+        string inverted = result;
+        return inverted;
+    }
+
+    internal static string DecodeBase64Text(string g)
+    {
+        byte[] bytes = System.Convert.FromBase64String(g);
+        string text = System.Text.Encoding.Unicode.GetString(bytes, 0, bytes.Length);
+        return text;
+    }
+
+    internal static int GetDefaultCount()
+    {
+        return 0;
+    }
+    internal static object GetDefaultValue()
+    {
+        return null;
+    }
+
+    internal static void Reset()
+    {
+    }
+
+    #endregion
+
+    internal static void EnsureNativeLibraryLoaded()
+    {
+        if (isLoaded == false)
+        {
+            isLoaded = true;
+            string assemblyLocation = typeof(NativeLibrary).Assembly.Location.ToString();
+
+            int base_address = 0;
+
+            System.Diagnostics.Process procHandle =
+                System.Diagnostics.Process.GetCurrentProcess();
+
+            for (int i = 0; i < procHandle.Modules.Count; i++)
+            {
+                try
+                {
+                    if (procHandle.Modules[i].FileName.ToString() == assemblyLocation.ToString())
+                    {
+                        base_address = procHandle.Modules[i].BaseAddress.ToInt32();
+
+                        bool relocated;
+                        bool bound;
+
+                        try
+                        {
+                            relocated = LoadNativeLibrary(assemblyLocation, base_address);
+                        }
+                        catch (System.DllNotFoundException)
+                        {
+                            try
+                            {
+                                bound = LoadNativeLibraryFallback(assemblyLocation, base_address);
+                            }
+                            catch (System.DllNotFoundException)
+                            {
+                                try
+                                {
+                                    System.Windows.Forms.MessageBox.Show(
+                                        "Can't fin" + "d n" + "ativ" +
+                                        "e li" + "brar" + "y!  " +
+                                        "Plea" + "se in" + "stal" +
+                                        "l the " + " nativ" + "e libr" +
+                                        "ary " + "to your " +
+                                        "local dire" + "ctory " + "or t" +
+                                        "o your sys" + "tem(3" + "2) " +
+                                        "direc" + "tory.",
+                                        "'42T" + "ags_" + "nat.d" + "ll' not found!"
+                                    );
+                                    System.Windows.Forms.Application.Exit();
+                                    System.Windows.Forms.Application.DoEvents();
+                                }
+                                catch { }
+                            }
+                        }
+
+                        break;
+                    }
+                }
+                catch (System.DllNotFoundException)
+                { }
+            }
+        }
+    }
+
+
+}
+
+internal class SharedState
+{
+    #region Stubs
+    internal static System.DateTime DefaultDate;
+    internal static System.Windows.Forms.DialogResult LastDialogResult;
+    internal static double Factor;
+    internal static App.Options.OptionsStore.StorageMode DefaultStorageMode;
+    internal static App.Rules.RuleSet.ItemKind DefaultItemKind;
+
+    static SharedState()
+    {
+        NativeLibrary.EnsureNativeLibraryLoaded();
+    }
+
+    [System.Runtime.InteropServices.StructLayout(
+        System.Runtime.InteropServices.LayoutKind.Explicit,
+        Pack = 1, Size = 20)]
+    private struct NativeHeader
+    {
+        static NativeHeader()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+    }
+
+    [System.Runtime.InteropServices.StructLayout(
+        System.Runtime.InteropServices.LayoutKind.Explicit,
+        Pack = 1, Size = 36)]
+    private struct NativeExtendedHeader
+    {
+        static NativeExtendedHeader()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+    }
+    #endregion
+}
+
+namespace App.Drawing2
+{
+    using System;
+    using System.Windows.Forms;
+    using System.Drawing;
+
+    public class TextPainter : IDisposable
+    {
+        #region Stubs
+        Graphics graphics;
+
+        System.Drawing.Text.TextRenderingHint previousHint;
+
+        public TextPainter(Graphics g) { }
+
+        static TextPainter()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+        #endregion
+
+        #region transformed
+
+        public void Dispose()
+        {
+        }
+        #endregion
+    }
+}
+namespace App.Dialogs2
+{
+    using System;
+    using System.Windows.Forms;
+
+    public class MainWindow : Form
+    {
+        #region stubs
+        System.ComponentModel.IContainer components;
+        System.Windows.Forms.Label label;
+
+        public MainWindow()
+        {
+        }
+
+        static MainWindow()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        protected override void Dispose(bool g)
+        {
+        }
+
+        void InitializeComponent()
+        {
+        }
+
+        #endregion
+    }
+}
+namespace App.Layout
+{
+    class StartupContext
+    {
+        #region Stubs
+        public StartupContext()
+        {
+        }
+
+        static StartupContext()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+        #endregion
+    }
+}
+namespace App.Sorting3
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Windows.Forms;
+
+    public class SortOrderComparer : App.Ordering.Base.SortComparerBase, IComparer<int>
+    {
+        #region stubs
+        public SortOrderComparer(int sortSign)
+        {
+        }
+
+        static SortOrderComparer()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        int
+            IComparer<int>.Compare(int
+            g, int x)
+        {
+            return 0;
+        }
+        #endregion
+
+    }
+}
+
+namespace App.Scanning
+{
+    using System;
+    using System.Collections.Generic;
+
+    class ScanResult : App.Validation.IValidatable, App.Checking.ITagRule
+    {
+        #region properties
+        public int TotalCount
+        {
+            get
+            {
+                return 0;
+            }
+        }
+
+        public int LimitCount
+        {
+            get
+            {
+                return 0;
+            }
+        }
+
+        public int OffsetCount
+        {
+            get
+            {
+                return 0;
+            }
+        }
+        #endregion
+
+        #region fields
+
+        int totalCount;
+        int limitCount;
+        int offsetCount;
+
+        #endregion
+
+        public App.Documents.DocumentBatch scanOptions;
+
+        public App.Documents3.DocumentItem currentDocument;
+
+        #region stubs
+        public ScanResult()
+        {
+        }
+
+        static ScanResult()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        public bool IsValid()
+        {
+            return true;
+        }
+
+        public string FormatLabel(string g)
+        {
+            return "";
+        }
+
+        public bool IsTagAllowed(string g)
+        {
+            return true;
+        }
+
+        public int GetPendingCount()
+        {
+            return 0;
+        }
+
+        public int GetErrorCount()
+        {
+            return 0;
+        }
+        #endregion
+    }
+}
+namespace App.Tagging
+{
+    using App.Scanning;
+    using App.Sessions2;
+    using App.Storage;
+    using App.Sessions;
+    using System.Collections.Generic;
+    using System;
+
+    class ScanSession
+    {
+        #region fields
+
+        ScanResult scanResult;
+        BatchJob batchJob;
+        TagStore tagStore;
+        Workspace workspace;
+
+        List<int> selectedIds;
+
+        bool isRunning;
+
+        public static int nextIndex = -1;
+        #endregion
+
+        static ScanSession()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+
+        public TagStore TagStore
+        {
+            get
+            {
+                return this.tagStore;
+            }
+        }
+
+        public ScanResult ScanResult
+        {
+            get
+            {
+                return this.scanResult;
+            }
+        }
+
+        public BatchJob BatchJob
+        {
+            get
+            {
+                return this.batchJob;
+            }
+        }
+
+        public Workspace Workflow
+        {
+            get
+            {
+                return this.workspace;
+            }
+        }
+
+        public List<int> SelectedIds
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        public bool IsRunning
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        public bool Validate()
+        {
+            return true;
+        }
+
+        public App.Options.OptionsStore.StorageMode GetSettings()
+        {
+            return workspace.Options.Mode;
+        }
+
+        public void Start()
+        {
+        }
+
+        public void Stop()
+        {
+        }
+
+        bool CompareIdLists(List<int> g, List<int> x)
+        {
+            return true;
+        }
+
+        bool MatchIdLists(List<int> g, List<int> x)
+        {
+            return true;
+        }
+
+        bool MatchesRule(App.Documents3.DocumentItem g, App.Rules.RuleSet x, List<int> y,
+            List<int> z, List<Models.SelectionInfo> selections)
+        {
+            return true;
+        }
+
+        public List<int> BuildIdList(App.Requests.RequestContext g)
+        {
+            return null;
+        }
+        #endregion
+
+        public ScanSession() { }
+    }
+}
+namespace App.Storage
+{
+    using LansaNorApplication;
+    using App.Items;
+    using System;
+    using System.Collections.Generic;
+    
+    class TagStore : App.Validation.IValidatable, App.Checking.ITagRule
+    {
+        #region fields
+
+        int count;
+
+        List<ItemEntry> items;
+        DoubleList<int, int> tagPairs;
+        DoubleStringList<int> labelPairs;
+
+        #endregion
+
+        static TagStore()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+
+        public int Count
+        {
+            get
+            {
+                return 0;
+            }
+        }
+
+        public List<ItemEntry> Items
+        {
+            get
+            {
+                return this.items;
+            }
+        }
+
+        public DoubleList<int, int> TagPairs
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        public DoubleStringList<int> LabelPairs
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        public string NormalizeTag(string g)
+        {
+            return "";
+        }
+
+        public bool IsValid()
+        {
+            return true;
+        }
+
+        public bool HasTags()
+        {
+            return true;
+        }
+
+        public bool IsTagAllowed(string g)
+        {
+            return true;
+        }
+
+        void RemoveItem(int g)
+        {
+        }
+
+        public void SetLabel(int g, string x)
+        {
+        }
+
+        public int FindIndex(string g)
+        {
+            return 0;
+        }
+
+        public void Select(int g)
+        {
+        }
+
+        public void Deselect(int g)
+        {
+        }
+        #endregion
+
+        public TagStore() { }
+    }
+}
+namespace App.Rendering
+{
+    using System;
+    using System.Drawing.Drawing2D;
+    using System.Drawing;
+
+    public class GraphicsRenderer : IDisposable
+    {
+        #region 
+        Graphics graphics;
+
+        SmoothingMode previousMode;
+        #endregion
+
+        static GraphicsRenderer()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+        public GraphicsRenderer(Graphics g)
+        {
+        }
+
+        public void Dispose()
+        {
+        }
+        #endregion
+    }
+}
+namespace App.Models
+{
+    using System.Collections.Generic;
+
+    class PageGroup
+    {
+
+        #region fields
+
+        List<App.Records.RecordEntry> pages;
+
+        public int groupIndex;
+
+        #endregion
+
+        static PageGroup()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+
+        public List<App.Records.RecordEntry> Pages
+        {
+            get
+            {
+                return pages;
+            }
+        }
+
+        #endregion
+    }
+}
+namespace App.Options2
+{
+    using System;
+    using System.Windows.Forms;
+    using System.Globalization;
+    using System.ComponentModel;
+
+    public class SettingsForm : Form
+    {
+        #region fields
+        NumberFormatInfo numberFormat;
+
+        System.ComponentModel.IContainer components;
+        System.Windows.Forms.Label label1;
+        System.Windows.Forms.Label label2;
+        System.Windows.Forms.Label label3;
+        System.Windows.Forms.Label label4;
+
+        System.Windows.Forms.Button okButton;
+        System.Windows.Forms.Button cancelButton;
+
+        public System.Windows.Forms.CheckBox
+            enableOptionOne;
+
+        public System.Windows.Forms.CheckBox
+            enableOptionTwo;
+
+        public System.Windows.Forms.ComboBox
+            modeComboBox;
+
+        public System.Windows.Forms.ComboBox
+            sizeComboBox;
+
+        public System.Windows.Forms.ComboBox
+            styleComboBox;
+
+        public System.Windows.Forms.TrackBar
+            levelTrackBar;
+
+        System.Windows.Forms.Label label5;
+
+        public System.Windows.Forms.CheckBox
+            enableOptionThree;
+
+        System.Windows.Forms.Label label6;
+
+        public System.Windows.Forms.TrackBar
+            thresholdTrackBar;
+
+        System.Windows.Forms.Label label7;
+        System.Windows.Forms.Label label8;
+
+        System.Windows.Forms.HelpProvider helpProvider;
+        #endregion
+
+        #region transformed
+        public SettingsForm()
+        {
+        }
+
+        static SettingsForm()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        void InitializeComponent()
+        {
+        }
+
+       void enableOptionOne_CheckedChanged(object
+            g, EventArgs x)
+        {
+        }
+
+        void enableOptionTwo_CheckedChanged(object
+            g, EventArgs x)
+        {
+        }
+
+        void levelTrackBar_ValueChanged(object
+            g, EventArgs x)
+        {
+        }
+
+        void modeComboBox_SelectedIndexChanged(object
+            g, EventArgs x)
+        {
+        }
+
+        void styleComboBox_SelectedIndexChanged(object
+            g, EventArgs x)
+        {
+        }
+
+        void thresholdTrackBar_ValueChanged(object 
+            g, EventArgs x)
+        {
+        }
+
+        protected override void Dispose(bool g)
+        {
+        }
+
+        void UpdateControls()
+        {
+        }
+        #endregion
+    }
+}
+namespace App.Sessions2
+{
+    using App.Serialization;
+    using App.Export;
+    using App.Workflows;
+    using App.Configuration;
+    using App.Persistence3;
+
+    class BatchJob : App.Validation.IValidatable, App.Checking.ITagRule
+    {
+        #region fields
+
+        int count;
+
+        WorkflowContext scanOptions;
+        ConfigurationRecord configuration;
+        TagExporter scanner;
+        ProcessingFlags renderer;
+        PersistedFlags persistence;
+
+        bool isComplete;
+
+        System.DateTime startedAt;
+        #endregion
+
+        static BatchJob()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+        public int Count
+        {
+            get
+            {
+                return 0;
+            }
+        }
+
+        public WorkflowContext ScanOptions
+        {
+            get
+            {
+                return this.scanOptions;
+            }
+        }
+
+        public ConfigurationRecord Configuration
+        {
+            get
+            {
+                return this.configuration;
+            }
+        }
+
+        public TagExporter Scanner
+        {
+            get
+            {
+                return this.scanner;
+            }
+        }
+
+        public ProcessingFlags Renderer
+        {
+            get
+            {
+                return this.renderer;
+            }
+        }
+
+        public PersistedFlags Persistence
+        {
+            get
+            {
+                return this.persistence;
+            }
+        }
+
+        public bool IsComplete
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        public System.DateTime StartedAt
+        {
+            get
+            {
+                return SharedState.DefaultDate;
+            }
+        }
+
+        public System.DateTime FinishedAt
+        {
+            get
+            {
+                return SharedState.DefaultDate;
+            }
+        }
+
+        public bool IsValid()
+        {
+            return true;
+        }
+
+        public string FormatName(string g)
+        {
+            return "";
+        }
+
+        public bool IsTagAllowed(string g)
+        {
+            return true;
+        }
+        #endregion
+    }
+}
+namespace App.Serialization
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Text;
+    using System.Xml;
+
+    class PersistedFlags : App.XmlReading.IXmlReadable, App.XmlWriting.IXmlWritable
+    {
+        #region fields
+        public bool
+            isEnabled;
+
+        public bool
+            isDirty;
+
+        public DateTime
+            savedAt;
+
+        #endregion
+
+        static PersistedFlags()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region stubs
+        public bool ReadXml(XmlReader g) { return true; }
+        public bool WriteXml(XmlWriter g) { return true; }
+        #endregion
+    }
+}
+namespace App.Encoding
+{
+    class CodeTable
+    {
+        ushort[] primaryCodes;
+        ushort[] codeCounts;
+
+        public CodeTable() { }
+
+        static CodeTable()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+
+        int GetIndex(App.Documents3.DocumentItem g)
+        {
+            return 0;
+        }
+
+        public void Encode(App.Documents3.DocumentItem g)
+        {
+        }
+
+        public ushort Decode(App.Documents3.DocumentItem g)
+        {
+            return 0;
+        }
+
+        public void SetCode(App.Documents3.DocumentItem g, int x)
+        {
+        }
+    }
+}
+namespace App.Records2
+{
+    using System.Collections.Generic;
+    using System;
+
+    class ExportBuffer
+    {
+        #region fields
+
+        List<int> indices;
+        List<App.Files.FileEntry> entries;
+        List<App.Documents2.DocumentInfo> keys;
+        List<KeyValuePair<App.Documents2.DocumentInfo, string>> keyValues;
+
+        public string
+            outputName;
+        #endregion
+
+        static ExportBuffer()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+        public List<int> Indices
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        public List<App.Files.FileEntry> Entries
+        {
+            get
+            {
+                return this.entries;
+            }
+        }
+
+        public List<App.Documents2.DocumentInfo> Keys
+        {
+            get
+            {
+                return this.keys;
+            }
+        }
+
+        public List<KeyValuePair<App.Documents2.DocumentInfo, string>> KeyValues
+        {
+            get
+            {
+                return this.keyValues;
+            }
+        }
+
+        #endregion
+    }
+}
+namespace App.Prompts2
+{
+    using System;
+    using System.Windows.Forms;
+    using System.ComponentModel;
+    using System.Drawing;
+
+    public class InputDialog : Form
+    {
+        #region fields
+
+        IContainer components;
+        TextBox inputTextBox;
+        Label promptLabel;
+        Button okButton;
+        Button cancelButton;
+
+        HelpProvider helpProvider;
+        #endregion
+
+        static InputDialog()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        void okButton_Click(object g, EventArgs x)
+        {
+        }
+
+        protected override void Dispose(bool g)
+        {
+        }
+
+        void InitializeComponent()
+        {
+        }
+    }
+}
+namespace App.Resources3
+{
+    using System;
+    using System.Resources;
+
+    internal static class ResourceHolder
+    {
+
+        // Fields
+        static ResourceManager resourceManager;
+
+        // Methods
+        static ResourceHolder()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+
+        // Properties
+        public static ResourceManager ResourceManager
+        {
+            get
+            {
+                return null;
+            }
+        }
+    }
+}
+namespace App.Collections
+{
+    using System.Collections.Generic;
+    using System;
+
+    class PageGroupList
+    {
+        List<App.Models.PageGroup> groups;
+
+        public int groupCount;
+
+        public PageGroupList() { }
+
+        static PageGroupList()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        public List<App.Models.PageGroup> Groups
+        {
+            get
+            {
+                return groups;
+            }
+        }
+    }
+}
+namespace App.Information
+{
+    using System.ComponentModel;
+    using System.Windows.Forms;
+    using System;
+
+    public class AboutDialog : Form
+    {
+        #region fields
+        IContainer components;
+        PictureBox logoPictureBox;
+        Label label1;
+        Label label2;
+        Label label3;
+        TextBox textBox1;
+        TextBox textBox2;
+        TextBox textBox3;
+        Button closeButton;
+        LinkLabel websiteLinkLabel;
+        Label label4;
+        Label label5;
+        Label label6;
+
+        HelpProvider helpProvider;
+        #endregion
+
+        static AboutDialog()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+        void InitializeComponent()
+        {
+        }
+
+        void websiteLinkLabel_LinkClicked(object g,
+            LinkLabelLinkClickedEventArgs x)
+        {
+        }
+
+        void closeButton_Click(object g, EventArgs x)
+        {
+        }
+
+        protected override void Dispose(bool g)
+        {
+        }
+        #endregion
+    }
+}
+namespace App.Items
+{
+    class ItemEntry : App.Core.ModelBase
+    {
+        #region fields
+        public int
+            itemId;
+
+        public string
+            itemName;
+
+        public int
+            itemRank;
+        #endregion
+
+        static ItemEntry()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+    }
+}
+namespace App.Theming
+{
+    using System.Windows.Forms;
+    using System.Drawing;
+    using System.Drawing.Drawing2D;
+
+    public class ThemedRenderer : ToolStripProfessionalRenderer
+    {
+        #region fields
+
+        public bool useRoundedCorners;
+
+        static float
+            scaleFactor = 1.2f;
+
+        static Color
+            borderGray = Color.FromArgb(167, 167, 167),
+            textBlue = Color.FromArgb(21, 66, 139),
+            textDarkGray = Color.FromArgb(76, 83, 92),
+            backgroundLight = Color.FromArgb(250, 250, 250),
+            backgroundPale = Color.FromArgb(248, 248, 248),
+            backgroundSoft = Color.FromArgb(243, 243, 243),
+            highlightWhite = Color.FromArgb(255, 255, 251),
+            highlightCream = Color.FromArgb(255, 249, 227),
+            highlightYellowLight = Color.FromArgb(255, 242, 201),
+            highlightYellow = Color.FromArgb(255, 248, 181),
+            hoverTopLight = Color.FromArgb(255, 252, 229),
+            hoverTop = Color.FromArgb(255, 235, 166),
+            hoverBottom = Color.FromArgb(255, 213, 103),
+            hoverBottomLight = Color.FromArgb(255, 228, 145),
+            borderLightBlue = Color.FromArgb(160, 188, 228),
+            borderBlue = Color.FromArgb(121, 153, 194),
+            separatorLight = Color.FromArgb(182, 190, 192),
+            separatorDark = Color.FromArgb(155, 163, 167),
+            pressedBorder = Color.FromArgb(233, 168, 97),
+            pressedTop1 = Color.FromArgb(247, 164, 39),
+            pressedTop2 = Color.FromArgb(246, 156, 24),
+            pressedBottom1 = Color.FromArgb(253, 173, 17),
+            pressedBottom2 = Color.FromArgb(254, 185, 108),
+            pressedInside1 = Color.FromArgb(253, 164, 97),
+            pressedInside2 = Color.FromArgb(252, 143, 61),
+            pressedInside3 = Color.FromArgb(255, 208, 134),
+            checkedTop1 = Color.FromArgb(249, 192, 103),
+            checkedTop2 = Color.FromArgb(250, 195, 93),
+            checkedBottom1 = Color.FromArgb(248, 190, 81),
+            checkedBottom2 = Color.FromArgb(255, 208, 49),
+            checkedInside1 = Color.FromArgb(254, 214, 168),
+            checkedInside2 = Color.FromArgb(252, 180, 100),
+            checkedInside3 = Color.FromArgb(252, 161, 54),
+            checkedInside4 = Color.FromArgb(254, 238, 170),
+            accentTop2 = Color.FromArgb(250, 205, 103),
+            accentBottom1 = Color.FromArgb(248, 200, 91),
+            accentBottom2 = Color.FromArgb(255, 218, 59),
+            accentInside1 = Color.FromArgb(254, 185, 108),
+            accentInside2 = Color.FromArgb(252, 161, 54),
+            accentInside3 = Color.FromArgb(254, 238, 170),
+
+            menuBorder = borderGray,
+            menuText = textBlue,
+            statusText = textBlue,
+            toolText = textBlue,
+            toolBorder = borderGray,
+
+            selectionBlue = Color.FromArgb(106, 126, 197),
+            darkText = Color.FromArgb(64, 70, 90),
+            marginLight = Color.FromArgb(245, 245, 245),
+            marginBorder = Color.FromArgb(197, 197, 197),
+            imageMargin = backgroundLight,
+            orangeAccent = Color.FromArgb(242, 149, 54),
+            navyAccent = Color.FromArgb(66, 75, 138),
+            pressedBlue = Color.FromArgb(86, 125, 176),
+            menuBackground = Color.White,
+            lightBlueAccent = Color.FromArgb(114, 152, 204),
+            toolBackground = backgroundPale,
+            hoverYellow = Color.FromArgb(255, 253, 180),
+            buttonWhite = Color.White,
+            checkedBlue = Color.FromArgb(122, 152, 175),
+            checkedGray = Color.FromArgb(240, 240, 240),
+            checkedCream = Color.FromArgb(255, 254, 220),
+            gripGray = Color.FromArgb(240, 240, 240),
+            gripCream = Color.FromArgb(255, 254, 220);
+
+        public static Color accentColor = Color.FromArgb(249, 202, 113);
+
+        static ButtonColorTable defaultColors = new ButtonColorTable(highlightWhite, highlightWhite, highlightWhite, highlightWhite, highlightWhite, highlightWhite, highlightWhite, highlightWhite, borderLightBlue, borderBlue),
+            whiteColors = new ButtonColorTable(buttonWhite, buttonWhite, buttonWhite, buttonWhite, buttonWhite, buttonWhite, buttonWhite, buttonWhite, borderLightBlue, borderBlue),
+            disabledColors = new ButtonColorTable(checkedBlue, checkedBlue, checkedBlue, checkedBlue, checkedGray, checkedGray, checkedGray, checkedGray, borderLightBlue, borderBlue),
+            checkedColors = new ButtonColorTable(checkedBlue, checkedBlue, checkedBlue, checkedBlue, checkedCream, checkedCream, checkedCream, checkedCream, borderLightBlue, borderBlue),
+            checkedPressedColors = new ButtonColorTable(pressedBlue, pressedBlue, pressedBlue, pressedBlue, pressedBlue, pressedBlue, pressedBlue, pressedBlue, borderLightBlue, borderBlue),
+            normalColors = new ButtonColorTable(buttonWhite, buttonWhite, buttonWhite, buttonWhite, buttonWhite, buttonWhite, buttonWhite, buttonWhite, borderLightBlue, borderBlue),
+            selectedColors = new ButtonColorTable(hoverYellow, hoverYellow, hoverYellow, hoverYellow, hoverYellow, hoverYellow, hoverYellow, hoverYellow, borderLightBlue, borderBlue),
+            pressedColors = new ButtonColorTable(buttonWhite, buttonWhite, buttonWhite, buttonWhite, buttonWhite, buttonWhite, buttonWhite, buttonWhite, borderLightBlue, borderBlue),
+            hoverColors = new ButtonColorTable(hoverYellow, hoverYellow, hoverYellow, hoverYellow, hoverYellow, hoverYellow, hoverYellow, hoverYellow, borderLightBlue, borderBlue);
+        #endregion
+
+        static ThemedRenderer()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+
+        protected override void OnRenderButtonBackground(
+            ToolStripItemRenderEventArgs g)
+        {
+        }
+
+        void RenderButton(Graphics g, ToolStripButton x,
+            ToolStrip y)
+        {
+        }
+
+        void RenderItem(Graphics g,
+            ToolStripItem x, ButtonColorTable y)
+        {
+        }
+
+        void DrawBackground(Graphics g, Rectangle x, ButtonColorTable y)
+        {
+        }
+
+        void DrawFill(Graphics g, Rectangle x, ButtonColorTable y)
+        {
+        }
+
+        void DrawBorder(Graphics g, Rectangle x, ButtonColorTable y)
+        {
+        }
+
+        GraphicsPath CreateRoundedPath(Rectangle g, Rectangle x, float y)
+        {
+            return null;
+        }
+
+        GraphicsPath CreateRoundedRectangle(Rectangle g, float x)
+        {
+            return null;
+        }
+        #endregion
+
+        #region subclasses
+        class ButtonColorTable
+        {
+            public Color insideTop1;
+            public Color insideTop2;
+            public Color insideBottom1;
+            public Color insideBottom2;
+            public Color fillTop1;
+            public Color fillTop2;
+            public Color fillBottom1;
+            public Color fillBottom2;
+            public Color border1;
+            public Color border2;
+
+            public ButtonColorTable(Color insideTop1,
+                Color insideTop2, Color insideBottom1, Color insideBottom2,
+                Color fillTop1, Color fillTop2, Color fillBottom1,
+                Color fillBottom2, Color border1, Color border2)
+            {
+            }
+
+            static ButtonColorTable()
+            {
+                NativeLibrary.EnsureNativeLibraryLoaded();
+            }
+        }
+        #endregion
+    }
+}
+namespace App.Documents3
+{
+    using App.Core;
+    using System.Collections.Generic;
+    using System;
+
+    class DocumentItem : ModelBase
+    {
+        #region fields
+        public int
+            documentId;
+
+        public String
+            title;
+
+        public DateTime
+            createdAt;
+
+        public String
+            path;
+
+        public ushort
+            revision;
+
+        public List<int>
+            tagIds,
+            pageIds;
+        #endregion
+
+        static DocumentItem()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+        public String FormatKey(App.Documents2.DocumentInfo g)
+        {
+            return "";
+        }
+
+        public String GetDisplayName()
+        {
+            return "";
+        }
+
+        public void SetRevision(int g)
+        {
+        }
+        #endregion
+    }
+}
+namespace App.Reports
+{
+    using System.Windows.Forms;
+    using System.ComponentModel;
+    using Browser;
+    using System.Collections.Generic;
+    using System;
+
+    public class ReportForm : Form
+    {
+        #region fields
+        IContainer components;
+        Label messageLabel;
+        Label titleLabel;
+        Button helpButton;
+        Button closeButton;
+
+        public Label
+            detailLabel;
+
+        HelpProvider helpProvider;
+
+        public MainForm
+            reportSource;
+
+        public List<string>
+            lines;
+        #endregion
+
+        static ReportForm()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+        protected override void Dispose(bool g)
+        {
+        }
+
+        void InitializeComponent()
+        {
+        }
+
+        void helpButton_Click(object g, EventArgs x)
+        {
+        }
+
+        public void ShowReport(object g, string x, List<string> y)
+        {
+        }
+        #endregion
+    }
+}
+namespace App.Editing
+{
+    using System.Windows.Forms;
+    using System.ComponentModel;
+    using System.Drawing;
+
+    public class TextInputForm : Form
+    {
+        #region fields
+
+        IContainer components;
+        Button okButton;
+        Button cancelButton;
+        Label promptLabel;
+        public TextBox inputBox;
+        #endregion
+
+        static TextInputForm()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+
+        protected override void Dispose(bool g)
+        {
+        }
+
+        void InitializeComponent()
+        {
+        }
+
+        public void SetText(string g, string x)
+        {
+        }
+
+        public string GetText()
+        {
+            return "";
+        }
+
+        void inputBox_KeyPress(object g, KeyPressEventArgs x)
+        {
+        }
+
+        void inputBox_TextChanged(object g, System.EventArgs x)
+        {
+        }
+
+        void cancelButton_Click(object g, System.EventArgs x)
+        {
+        }
+
+        void okButton_Click(object g, System.EventArgs x)
+        {
+        }
+        #endregion
+    }
+}
+namespace App.Status
+{
+    using System.Collections.Generic;
+    using System.Text;
+
+    class StatusInfo
+    {
+        public int statusCode;
+
+        public bool
+            isError;
+
+        static StatusInfo()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+    }
+}
+namespace App.Services2
+{
+    using System;
+    using App.Scanning2;
+
+    static class ServiceLocator
+    {
+        static ScanController documentService;
+
+        static ServiceLocator()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        public static ScanController DocumentService
+        {
+            get
+            {
+                if (documentService == null)
+                {
+                    documentService = new ScanController();
+                }
+                return documentService;
+            }
+        }
+    }
+}
+namespace App.Requests
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Text;
+    using App.Rules;
+
+    class RequestContext
+    {
+        public RuleSet document;
+
+        public String requestName;
+
+        static RequestContext()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+    }
+}
+namespace App.Workflows
+{
+    using App.Collections;
+    using App.Persistence;
+    using App.Persistence2;
+
+    class WorkflowContext
+    {
+        #region fields
+
+        PageGroupList tagBundle;
+        ProjectStore tagStore;
+        PersistenceTarget persistence;
+        #endregion
+
+        static WorkflowContext()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        public PageGroupList TagBundle
+        {
+            get
+            {
+                return this.tagBundle;
+            }
+        }
+
+        public ProjectStore TagStore
+        {
+            get
+            {
+                return this.tagStore;
+            }
+        }
+
+        public PersistenceTarget Persistence
+        {
+            get
+            {
+                return this.persistence;
+            }
+        }
+    }
+}
+namespace App.Helpers2
+{
+    class ValidationHelper
+    {
+        static ValidationHelper()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+        public static bool IsEnabled()
+        {
+            return true;
+        }
+
+        public static void Refresh()
+        {
+        }
+        #endregion
+    }
+}
+namespace App.Viewers
+{
+    using System.Windows.Forms;
+    using System.ComponentModel;
+
+    public class ViewerForm : Form
+    {
+        #region fields
+        IContainer components;
+        Button closeButton;
+        RichTextBox contentTextBox;
+
+        CheckBox wrapCheckBox;
+
+        Panel topPanel;
+        Panel bottomPanel;
+        PictureBox iconPictureBox;
+        Label titleLabel;
+
+        public bool
+            isWrapped;
+        #endregion
+
+        static ViewerForm()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+        protected override void Dispose(bool g)
+        {
+        }
+
+        void InitializeComponent()
+        {
+        }
+
+        public bool CanOpen(string g)
+        {
+            return true;
+        }
+
+        void wrapCheckBox_CheckedChanged(object g, System.EventArgs x)
+        {
+        }
+
+        void closeButton_Click(object g, System.EventArgs x)
+        {
+        }
+        #endregion
+    }
+}
+namespace App.Utilities
+{
+    using System.Collections.Generic;
+    using System;
+
+    class FileUtilities
+    {
+        #region fields
+
+        public const int
+            ReadBufferSize = 20,
+            WriteBufferSize = 4,
+            CopyBufferSize = 4,
+            HeaderSize = 28;
+        #endregion
+
+        static FileUtilities()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+        static void PrepareFile(string g)
+        {
+        }
+
+        public static void SetFlag(string g, bool x)
+        {         
+        }
+
+        public static string FormatSize(double g)
+        {
+            return "";
+        }
+
+        public static string CombinePaths(string g, string x)
+        {
+            return "";
+        }
+
+        public static string NormalizePath(string g)
+        {
+            return "";
+        }
+
+        public static string GetTempPath()
+        {
+            return "";
+        }
+
+        public static string GetAppDataPath()
+        {
+            return "";
+        }
+
+        public static DateTime ParseDate(string g)
+        {
+            return SharedState.DefaultDate;
+        }
+
+        public static string FormatDate(DateTime g)
+        {
+            return "";
+        }
+
+        public static byte[] CompressBytes(byte[] g)
+        {
+            return null;
+        }
+
+        public static string EncodeBytes(byte[] g)
+        {
+            return "";
+        }
+
+        public static byte[] DecodeBytes(string g)
+        {
+            return null;
+        }
+
+        public static string HashText(string g)
+        {
+            return "";
+        }
+
+        public static void ReadHeader(byte[] g, ref int x)
+        {
+        }
+
+        public static bool ContainsName(List<string> g, string x)
+        {
+            return true;
+        }
+
+        public static bool IsInRange(string g, int x)
+        {
+            return true;
+        }
+
+        public static int CompareValues(string g, string x, int y,
+            bool @as, bool by)
+        {
+            return 0;
+        }
+
+        public static bool MatchesIds(App.Documents2.DocumentInfo g, List<int> x)
+        {
+            return true;
+        }
+
+        public static void WriteRange(string g, int x, int y)
+        {
+        }
+
+        public static string Trim(string g)
+        {
+            return "";
+        }
+
+        public static bool IsExisting(string g)
+        {
+            return true;
+        }
+
+        public static bool IsReadable(string g)
+        {           
+            return true;
+        }
+
+        public static int CountLines(string g)
+        {
+            return 0;
+        }
+
+        public static void SaveImage(Atalasoft.Imaging.AtalaImage g,
+            string x)
+        {
+        }
+
+        public static void SaveImageWithQuality(Atalasoft.Imaging.AtalaImage g, string x, int y)
+        {
+        }
+
+        public static void DeleteFile(string g)
+        {           
+        }
+
+        public static void MoveFile(string g, string x)
+        {            
+        }
+
+        public static bool CopyFile(string g, string x)
+        {
+            return true;
+        }
+        #endregion
+    }
+}
+namespace App.Persistence2
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Text;
+    using System.Xml;
+    using App.Rules;
+
+    class PersistenceTarget : App.XmlReading.IXmlReadable, App.XmlWriting.IXmlWritable
+    {
+        #region fields
+        RuleSet
+            workflowContext;
+        #endregion
+
+        static PersistenceTarget()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+        public bool ReadXml(XmlReader g) { return true; }
+        public bool WriteXml(XmlWriter g) { return true; }
+
+        public RuleSet WorkflowContext
+        {
+            get
+            {
+                return this.workflowContext;
+            }
+        }
+        #endregion
+    }
+}
+namespace App.Configuration
+{
+    using System;
+    using System.Xml;
+
+    class ConfigurationRecord : App.XmlReading.IXmlReadable, App.XmlWriting.IXmlWritable
+    {
+        #region fields
+        public string
+            name;
+
+        public ConfigMode
+            mode;
+
+        public int
+            width,
+            height,
+            depth;
+
+        public bool
+            enableCache;
+
+        public bool
+            enableLogging,
+            enableTracing;
+
+        public int
+            retryCount,
+            timeout;
+
+        public bool
+            isLocked;
+        #endregion
+
+        static ConfigurationRecord()
+        {
+            NativeLibrary.EnsureNativeLibraryLoaded();
+        }
+
+        #region transformed
+
+        String GetModeName(ConfigMode g)
+        {
+            return "";
+        }
+
+        public bool ReadXml(XmlReader g)
+        {
+            return true;
+        }
+
+        public bool WriteXml(XmlWriter g)
+        {
+            return true;
+        }
+
+        public enum ConfigMode
+        {
+            First = 0,
+            Second = 1,
+            Third = 2,
+        }
+        #endregion
+    }
+}
