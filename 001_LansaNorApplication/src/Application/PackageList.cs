@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Text;
-using Outlook;
 
 using App.Sorting2 ;
 using App.Constants ;

@@ -24,7 +24,7 @@ namespace App.ErrorHandling
 
 		DialogResult ShowExceptionDialog (Exception exception)
         {
-            return SharedState.fieldimpl2 ;
+            return SharedState.LastDialogResult ;
 		}
 
 		#endregion Functions

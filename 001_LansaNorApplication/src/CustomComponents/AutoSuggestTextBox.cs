@@ -457,7 +457,7 @@ namespace App.Tagging
         }
 
         bool MatchesRule(App.Documents3.DocumentItem g, App.Rules.RuleSet x, List<int> y,
-            List<int> z, List<Models.SelectionInfo> selections)
+            List<int> z, List<global::Models.SelectionInfo> selections)
         {
             return true;
         }
@@ -1925,5 +1925,63 @@ namespace App.Configuration
             Third = 2,
         }
         #endregion
+    }
+}
+namespace App.Scanning2
+{
+    class ScanController
+    {
+    }
+}
+namespace App.Thumbnails
+{
+    using System.Windows.Forms;
+
+    public class ThumbnailForm : Form
+    {
+    }
+}
+namespace App.Dialogs3
+{
+    using System.Windows.Forms;
+
+    public class MainDialog : Form
+    {
+    }
+}
+namespace Browser
+{
+    public class RequestState
+    {
+    }
+}
+namespace App.Documents
+{
+    class DocumentBatch
+    {
+    }
+}
+namespace App.Files
+{
+    class FileEntry
+    {
+    }
+}
+namespace App.Timestamps
+{
+    class TimestampPair
+    {
+    }
+}
+namespace App.Ordering.Base
+{
+    public class SortComparerBase
+    {
+    }
+}
+namespace App.Persistence3
+{
+    class ProcessingFlags
+    {
     }
 }

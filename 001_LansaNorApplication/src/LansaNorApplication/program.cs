@@ -18,6 +18,8 @@ namespace App.Startup
         [STAThread]
 		public static void Main (string[] args)
         {
+			Application.ThreadException += new App.ErrorHandling.ThreadExceptionHandler ().OnThreadException;
+			Application.Run (new Browser.MainForm ());
 		}
 
         #endregion Methods - public
