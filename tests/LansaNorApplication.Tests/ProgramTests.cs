@@ -1,4 +1,8 @@
+using System;
+using System.Threading;
 using System.Windows.Forms;
+using App.ErrorHandling;
+using App.ErrorReporting;
 using App.Startup;
 using Browser;
 using Xunit;
@@ -8,22 +12,64 @@ namespace LansaNorApplication.Tests
     public class ProgramTests
     {
         [Fact]
-        public void Main_runs_the_main_window_until_it_closes()
+        public void Main_runs_the_main_window_and_sends_ui_errors_to_the_report()
         {
             Ui.Run(() =>
             {
-                string title = null;
+                string title = null, reported = null;
                 Control list = null;
                 Ui.WhenShown<MainForm>(main =>
                 {
                     title = main.Text;
                     list = main.Controls["documentListView"];
+                    Ui.WhenShown<ErrorReportForm>(report =>
+                    {
+                        reported = report.Controls["txtHeader"].Text;
+                        Ui.Click(report, "cmdContinue");
+                    });
+                    Application.OnThreadException(new Exception("boom"));
                     main.Close();
                 });
                 Launcher.Main(new string[0]);
 
                 Assert.Equal("dravaVex", title);
                 Assert.Equal(DockStyle.Fill, list.Dock);
+                Assert.Equal("boom", reported);
+            });
+        }
+
+        [Fact]
+        public void Report_shows_the_error_then_continue_goes_on_and_exit_ends_the_loop()
+        {
+            Ui.Run(() =>
+            {
+                ThreadExceptionHandler handler = new ThreadExceptionHandler();
+                Form window = new Form();
+                string header = null, detail = null;
+                bool runningAfterContinue = false;
+                window.Shown += delegate
+                {
+                    Ui.WhenShown<ErrorReportForm>(report =>
+                    {
+                        header = report.Controls["txtHeader"].Text;
+                        detail = report.Controls["txtDetail"].Text;
+                        Ui.Click(report, "cmdContinue");
+                    });
+                    Exception error = new InvalidOperationException("outer", new ArgumentException("inner"));
+                    handler.OnThreadException(window, new ThreadExceptionEventArgs(error));
+                    runningAfterContinue = window.Visible;
+
+                    Ui.WhenShown<ErrorReportForm>(report => Ui.Click(report, "cmdExit"));
+                    handler.OnThreadException(window, new ThreadExceptionEventArgs(new Exception("again")));
+                };
+                Application.Run(window);
+
+                Assert.Equal("outer", header);
+                Assert.Contains("System.InvalidOperationException", detail);
+                Assert.Contains("System.ArgumentException", detail);
+                Assert.Contains("inner", detail);
+                Assert.True(runningAfterContinue);
+                Assert.True(window.IsDisposed);
             });
         }
     }

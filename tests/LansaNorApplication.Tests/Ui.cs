@@ -40,5 +40,10 @@ namespace LansaNorApplication.Tests
             };
             timer.Start();
         }
+
+        public static void Click(Form form, string button)
+        {
+            ((Button)form.Controls[button]).PerformClick();
+        }
     }
 }

@@ -20,10 +20,18 @@ namespace App.ErrorHandling
 
         public void OnThreadException (object sender, System.Threading.ThreadExceptionEventArgs t)
         {
+			if (ShowExceptionDialog (t.Exception) == DialogResult.Abort)
+			{
+				Application.Exit ();
+			}
 		}
 
 		DialogResult ShowExceptionDialog (Exception exception)
         {
+			using (App.ErrorReporting.ErrorReportForm form = new App.ErrorReporting.ErrorReportForm ())
+			{
+				form.ShowError (exception);
+			}
             return SharedState.LastDialogResult ;
 		}
 

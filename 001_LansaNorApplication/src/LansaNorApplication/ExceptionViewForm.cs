@@ -20,6 +20,7 @@ namespace App.ErrorReporting
 
 		public ErrorReportForm ()
 		{
+			InitializeComponent ();
 		}
 
 		#endregion Constructors
@@ -31,20 +32,36 @@ namespace App.ErrorReporting
 		/// </summary>
 		public void ShowError (Exception g)
         {
+			exception = g;
+			txtHeader.Text = g.Message;
+
+			for (Exception inner = g; inner != null; inner = inner.InnerException)
+			{
+				AppendDetail (inner.GetType ().FullName);
+				AppendDetail (inner.Message);
+				AppendDetail (inner.StackTrace);
+			}
+
+			ShowDialog ();
 		}
 
 		private void AppendDetail (String g)
         {
+			txtDetail.AppendText (g + Environment.NewLine);
 		}
 
 		private void cmdContinue_Click (Object g,
 			System.EventArgs x)
 		{
+			SharedState.LastDialogResult = DialogResult.Ignore;
+			Close ();
 		}
 
 		private void cmdExit_Click (Object g,
 			System.EventArgs x)
         {
+			SharedState.LastDialogResult = DialogResult.Abort;
+			Close ();
 		}
 
 		/// <summary>
@@ -52,6 +69,12 @@ namespace App.ErrorReporting
 		/// </summary>
 		protected override void Dispose (bool g)
         {
+			if (g && components != null)
+			{
+				components.Dispose ();
+			}
+
+			base.Dispose (g);
 		}
 
 		#endregion Methods
