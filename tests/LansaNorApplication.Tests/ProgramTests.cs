@@ -72,5 +72,30 @@ namespace LansaNorApplication.Tests
                 Assert.True(window.IsDisposed);
             });
         }
+
+        [Fact]
+        public void A_new_document_has_an_empty_page_list()
+        {
+            App.Documents2.DocumentInfo document = new App.Documents2.DocumentInfo();
+
+            Assert.Empty(document.Pages);
+            Assert.NotNull(document.GetPage(0));
+        }
+
+        [Fact]
+        public void Disposing_a_dialog_disposes_the_form()
+        {
+            Ui.Run(() =>
+            {
+                foreach (Form dialog in new Form[] { new App.Prompts.InputPrompt(), new App.Dialogs.ConfirmDialog(),
+                    new App.Dialogs2.MainWindow(), new App.Options2.SettingsForm(), new App.Information.AboutDialog(),
+                    new App.Prompts2.InputDialog(), new App.Reports.ReportForm(), new App.Editing.TextInputForm(),
+                    new App.Viewers.ViewerForm() })
+                {
+                    dialog.Dispose();
+                    Assert.True(dialog.IsDisposed, dialog.GetType().Name);
+                }
+            });
+        }
     }
 }

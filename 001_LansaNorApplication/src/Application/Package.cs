@@ -8,7 +8,7 @@ namespace App.Documents2
 	{
 		#region Fields
 
-		private List<App.Pages.PageInfo> pages;
+		private List<App.Pages.PageInfo> pages = new List<App.Pages.PageInfo> ();
 
 		#endregion Fields
 

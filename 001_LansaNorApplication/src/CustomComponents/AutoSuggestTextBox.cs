@@ -209,6 +209,12 @@ namespace App.Dialogs2
 
         protected override void Dispose(bool g)
         {
+            if (g && components != null)
+            {
+                components.Dispose();
+            }
+
+            base.Dispose(g);
         }
 
         void InitializeComponent()
@@ -738,6 +744,12 @@ namespace App.Options2
 
         protected override void Dispose(bool g)
         {
+            if (g && components != null)
+            {
+                components.Dispose();
+            }
+
+            base.Dispose(g);
         }
 
         void UpdateControls()
@@ -1022,6 +1034,12 @@ namespace App.Prompts2
 
         protected override void Dispose(bool g)
         {
+            if (g && components != null)
+            {
+                components.Dispose();
+            }
+
+            base.Dispose(g);
         }
 
         void InitializeComponent()
@@ -1131,6 +1149,12 @@ namespace App.Information
 
         protected override void Dispose(bool g)
         {
+            if (g && components != null)
+            {
+                components.Dispose();
+            }
+
+            base.Dispose(g);
         }
         #endregion
     }
@@ -1413,6 +1437,12 @@ namespace App.Reports
         #region transformed
         protected override void Dispose(bool g)
         {
+            if (g && components != null)
+            {
+                components.Dispose();
+            }
+
+            base.Dispose(g);
         }
 
         void InitializeComponent()
@@ -1455,6 +1485,12 @@ namespace App.Editing
 
         protected override void Dispose(bool g)
         {
+            if (g && components != null)
+            {
+                components.Dispose();
+            }
+
+            base.Dispose(g);
         }
 
         void InitializeComponent()
@@ -1649,6 +1685,12 @@ namespace App.Viewers
         #region transformed
         protected override void Dispose(bool g)
         {
+            if (g && components != null)
+            {
+                components.Dispose();
+            }
+
+            base.Dispose(g);
         }
 
         void InitializeComponent()

@@ -13,6 +13,12 @@ namespace App.Dialogs
 
         protected override void Dispose (bool disposing)
         {
+			if (disposing && components != null)
+			{
+				components.Dispose ();
+			}
+
+			base.Dispose (disposing);
 		}
 
         #endregion Constructors

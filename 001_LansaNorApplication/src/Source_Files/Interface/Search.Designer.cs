@@ -16,6 +16,12 @@ namespace App.Prompts
 
         protected override void Dispose (bool disposing)
         {
+			if (disposing && components != null)
+			{
+				components.Dispose ();
+			}
+
+			base.Dispose (disposing);
 		}
 
         #endregion Constructors
