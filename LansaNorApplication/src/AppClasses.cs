@@ -207,14 +207,14 @@ namespace App.Dialogs2
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        protected override void Dispose(bool g)
+        protected override void Dispose(bool disposing)
         {
-            if (g && components != null)
+            if (disposing && components != null)
             {
                 components.Dispose();
             }
 
-            base.Dispose(g);
+            base.Dispose(disposing);
         }
 
         void InitializeComponent()
@@ -258,9 +258,7 @@ namespace App.Sorting3
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        int
-            IComparer<int>.Compare(int
-            g, int x)
+        int IComparer<int>.Compare(int left, int right)
         {
             return 0;
         }
@@ -329,12 +327,12 @@ namespace App.Scanning
             return true;
         }
 
-        public string FormatLabel(string g)
+        public string FormatLabel(string text)
         {
             return "";
         }
 
-        public bool IsTagAllowed(string g)
+        public bool IsTagAllowed(string name)
         {
             return true;
         }
@@ -452,23 +450,23 @@ namespace App.Tagging
         {
         }
 
-        bool CompareIdLists(List<int> g, List<int> x)
+        bool CompareIdLists(List<int> first, List<int> second)
         {
             return true;
         }
 
-        bool MatchIdLists(List<int> g, List<int> x)
+        bool MatchIdLists(List<int> first, List<int> second)
         {
             return true;
         }
 
-        bool MatchesRule(App.Documents3.DocumentItem g, App.Rules.RuleSet x, List<int> y,
-            List<int> z, List<global::Models.SelectionInfo> selections)
+        bool MatchesRule(App.Documents3.DocumentItem document, App.Rules.RuleSet rule, List<int> first,
+            List<int> second, List<global::Models.SelectionInfo> selections)
         {
             return true;
         }
 
-        public List<int> BuildIdList(App.Requests.RequestContext g)
+        public List<int> BuildIdList(App.Requests.RequestContext request)
         {
             return null;
         }
@@ -535,7 +533,7 @@ namespace App.Storage
             }
         }
 
-        public string NormalizeTag(string g)
+        public string NormalizeTag(string tag)
         {
             return "";
         }
@@ -550,29 +548,29 @@ namespace App.Storage
             return true;
         }
 
-        public bool IsTagAllowed(string g)
+        public bool IsTagAllowed(string name)
         {
             return true;
         }
 
-        void RemoveItem(int g)
+        void RemoveItem(int index)
         {
         }
 
-        public void SetLabel(int g, string x)
+        public void SetLabel(int index, string label)
         {
         }
 
-        public int FindIndex(string g)
+        public int FindIndex(string label)
         {
             return 0;
         }
 
-        public void Select(int g)
+        public void Select(int index)
         {
         }
 
-        public void Deselect(int g)
+        public void Deselect(int index)
         {
         }
         #endregion
@@ -712,44 +710,38 @@ namespace App.Options2
         {
         }
 
-       void enableOptionOne_CheckedChanged(object
-            g, EventArgs x)
+       void enableOptionOne_CheckedChanged(object sender, EventArgs e)
         {
         }
 
-        void enableOptionTwo_CheckedChanged(object
-            g, EventArgs x)
+        void enableOptionTwo_CheckedChanged(object sender, EventArgs e)
         {
         }
 
-        void levelTrackBar_ValueChanged(object
-            g, EventArgs x)
+        void levelTrackBar_ValueChanged(object sender, EventArgs e)
         {
         }
 
-        void modeComboBox_SelectedIndexChanged(object
-            g, EventArgs x)
+        void modeComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
 
-        void styleComboBox_SelectedIndexChanged(object
-            g, EventArgs x)
+        void styleComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
 
-        void thresholdTrackBar_ValueChanged(object 
-            g, EventArgs x)
+        void thresholdTrackBar_ValueChanged(object sender, EventArgs e)
         {
         }
 
-        protected override void Dispose(bool g)
+        protected override void Dispose(bool disposing)
         {
-            if (g && components != null)
+            if (disposing && components != null)
             {
                 components.Dispose();
             }
 
-            base.Dispose(g);
+            base.Dispose(disposing);
         }
 
         void UpdateControls()
@@ -866,12 +858,12 @@ namespace App.Sessions2
             return true;
         }
 
-        public string FormatName(string g)
+        public string FormatName(string name)
         {
             return "";
         }
 
-        public bool IsTagAllowed(string g)
+        public bool IsTagAllowed(string name)
         {
             return true;
         }
@@ -905,8 +897,8 @@ namespace App.Serialization
         }
 
         #region stubs
-        public bool ReadXml(XmlReader g) { return true; }
-        public bool WriteXml(XmlWriter g) { return true; }
+        public bool ReadXml(XmlReader reader) { return true; }
+        public bool WriteXml(XmlWriter writer) { return true; }
         #endregion
     }
 }
@@ -925,21 +917,21 @@ namespace App.Encoding
         }
 
 
-        int GetIndex(App.Documents3.DocumentItem g)
+        int GetIndex(App.Documents3.DocumentItem document)
         {
             return 0;
         }
 
-        public void Encode(App.Documents3.DocumentItem g)
+        public void Encode(App.Documents3.DocumentItem document)
         {
         }
 
-        public ushort Decode(App.Documents3.DocumentItem g)
+        public ushort Decode(App.Documents3.DocumentItem document)
         {
             return 0;
         }
 
-        public void SetCode(App.Documents3.DocumentItem g, int x)
+        public void SetCode(App.Documents3.DocumentItem document, int code)
         {
         }
     }
@@ -1028,18 +1020,18 @@ namespace App.Prompts2
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        void okButton_Click(object g, EventArgs x)
+        void okButton_Click(object sender, EventArgs e)
         {
         }
 
-        protected override void Dispose(bool g)
+        protected override void Dispose(bool disposing)
         {
-            if (g && components != null)
+            if (disposing && components != null)
             {
                 components.Dispose();
             }
 
-            base.Dispose(g);
+            base.Dispose(disposing);
         }
 
         void InitializeComponent()
@@ -1138,23 +1130,22 @@ namespace App.Information
         {
         }
 
-        void websiteLinkLabel_LinkClicked(object g,
-            LinkLabelLinkClickedEventArgs x)
+        void websiteLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
         }
 
-        void closeButton_Click(object g, EventArgs x)
+        void closeButton_Click(object sender, EventArgs e)
         {
         }
 
-        protected override void Dispose(bool g)
+        protected override void Dispose(bool disposing)
         {
-            if (g && components != null)
+            if (disposing && components != null)
             {
                 components.Dispose();
             }
 
-            base.Dispose(g);
+            base.Dispose(disposing);
         }
         #endregion
     }
@@ -1282,30 +1273,27 @@ namespace App.Theming
 
         #region transformed
 
-        protected override void OnRenderButtonBackground(
-            ToolStripItemRenderEventArgs g)
+        protected override void OnRenderButtonBackground(ToolStripItemRenderEventArgs e)
         {
         }
 
-        void RenderButton(Graphics g, ToolStripButton x,
-            ToolStrip y)
+        void RenderButton(Graphics g, ToolStripButton button, ToolStrip toolStrip)
         {
         }
 
-        void RenderItem(Graphics g,
-            ToolStripItem x, ButtonColorTable y)
+        void RenderItem(Graphics g, ToolStripItem item, ButtonColorTable colors)
         {
         }
 
-        void DrawBackground(Graphics g, Rectangle x, ButtonColorTable y)
+        void DrawBackground(Graphics g, Rectangle bounds, ButtonColorTable colors)
         {
         }
 
-        void DrawFill(Graphics g, Rectangle x, ButtonColorTable y)
+        void DrawFill(Graphics g, Rectangle bounds, ButtonColorTable colors)
         {
         }
 
-        void DrawBorder(Graphics g, Rectangle x, ButtonColorTable y)
+        void DrawBorder(Graphics g, Rectangle bounds, ButtonColorTable colors)
         {
         }
 
@@ -1314,7 +1302,7 @@ namespace App.Theming
             return null;
         }
 
-        GraphicsPath CreateRoundedRectangle(Rectangle g, float x)
+        GraphicsPath CreateRoundedRectangle(Rectangle bounds, float radius)
         {
             return null;
         }
@@ -1384,7 +1372,7 @@ namespace App.Documents3
         }
 
         #region transformed
-        public String FormatKey(App.Documents2.DocumentInfo g)
+        public String FormatKey(App.Documents2.DocumentInfo document)
         {
             return "";
         }
@@ -1394,7 +1382,7 @@ namespace App.Documents3
             return "";
         }
 
-        public void SetRevision(int g)
+        public void SetRevision(int revision)
         {
         }
         #endregion
@@ -1435,21 +1423,21 @@ namespace App.Reports
         }
 
         #region transformed
-        protected override void Dispose(bool g)
+        protected override void Dispose(bool disposing)
         {
-            if (g && components != null)
+            if (disposing && components != null)
             {
                 components.Dispose();
             }
 
-            base.Dispose(g);
+            base.Dispose(disposing);
         }
 
         void InitializeComponent()
         {
         }
 
-        void helpButton_Click(object g, EventArgs x)
+        void helpButton_Click(object sender, EventArgs e)
         {
         }
 
@@ -1483,21 +1471,21 @@ namespace App.Editing
 
         #region transformed
 
-        protected override void Dispose(bool g)
+        protected override void Dispose(bool disposing)
         {
-            if (g && components != null)
+            if (disposing && components != null)
             {
                 components.Dispose();
             }
 
-            base.Dispose(g);
+            base.Dispose(disposing);
         }
 
         void InitializeComponent()
         {
         }
 
-        public void SetText(string g, string x)
+        public void SetText(string prompt, string text)
         {
         }
 
@@ -1506,19 +1494,19 @@ namespace App.Editing
             return "";
         }
 
-        void inputBox_KeyPress(object g, KeyPressEventArgs x)
+        void inputBox_KeyPress(object sender, KeyPressEventArgs e)
         {
         }
 
-        void inputBox_TextChanged(object g, System.EventArgs x)
+        void inputBox_TextChanged(object sender, System.EventArgs e)
         {
         }
 
-        void cancelButton_Click(object g, System.EventArgs x)
+        void cancelButton_Click(object sender, System.EventArgs e)
         {
         }
 
-        void okButton_Click(object g, System.EventArgs x)
+        void okButton_Click(object sender, System.EventArgs e)
         {
         }
         #endregion
@@ -1683,30 +1671,30 @@ namespace App.Viewers
         }
 
         #region transformed
-        protected override void Dispose(bool g)
+        protected override void Dispose(bool disposing)
         {
-            if (g && components != null)
+            if (disposing && components != null)
             {
                 components.Dispose();
             }
 
-            base.Dispose(g);
+            base.Dispose(disposing);
         }
 
         void InitializeComponent()
         {
         }
 
-        public bool CanOpen(string g)
+        public bool CanOpen(string fileName)
         {
             return true;
         }
 
-        void wrapCheckBox_CheckedChanged(object g, System.EventArgs x)
+        void wrapCheckBox_CheckedChanged(object sender, System.EventArgs e)
         {
         }
 
-        void closeButton_Click(object g, System.EventArgs x)
+        void closeButton_Click(object sender, System.EventArgs e)
         {
         }
         #endregion
@@ -1734,7 +1722,7 @@ namespace App.Utilities
         }
 
         #region transformed
-        static void PrepareFile(string g)
+        static void PrepareFile(string path)
         {
         }
 
@@ -1742,17 +1730,17 @@ namespace App.Utilities
         {         
         }
 
-        public static string FormatSize(double g)
+        public static string FormatSize(double size)
         {
             return "";
         }
 
-        public static string CombinePaths(string g, string x)
+        public static string CombinePaths(string path1, string path2)
         {
             return "";
         }
 
-        public static string NormalizePath(string g)
+        public static string NormalizePath(string path)
         {
             return "";
         }
@@ -1767,41 +1755,41 @@ namespace App.Utilities
             return "";
         }
 
-        public static DateTime ParseDate(string g)
+        public static DateTime ParseDate(string text)
         {
             return SharedState.DefaultDate;
         }
 
-        public static string FormatDate(DateTime g)
+        public static string FormatDate(DateTime date)
         {
             return "";
         }
 
-        public static byte[] CompressBytes(byte[] g)
+        public static byte[] CompressBytes(byte[] bytes)
         {
             return null;
         }
 
-        public static string EncodeBytes(byte[] g)
+        public static string EncodeBytes(byte[] bytes)
         {
             return "";
         }
 
-        public static byte[] DecodeBytes(string g)
+        public static byte[] DecodeBytes(string text)
         {
             return null;
         }
 
-        public static string HashText(string g)
+        public static string HashText(string text)
         {
             return "";
         }
 
-        public static void ReadHeader(byte[] g, ref int x)
+        public static void ReadHeader(byte[] bytes, ref int offset)
         {
         }
 
-        public static bool ContainsName(List<string> g, string x)
+        public static bool ContainsName(List<string> names, string name)
         {
             return true;
         }
@@ -1817,7 +1805,7 @@ namespace App.Utilities
             return 0;
         }
 
-        public static bool MatchesIds(App.Documents2.DocumentInfo g, List<int> x)
+        public static bool MatchesIds(App.Documents2.DocumentInfo document, List<int> ids)
         {
             return true;
         }
@@ -1826,44 +1814,43 @@ namespace App.Utilities
         {
         }
 
-        public static string Trim(string g)
+        public static string Trim(string text)
         {
             return "";
         }
 
-        public static bool IsExisting(string g)
+        public static bool IsExisting(string path)
         {
             return true;
         }
 
-        public static bool IsReadable(string g)
+        public static bool IsReadable(string path)
         {           
             return true;
         }
 
-        public static int CountLines(string g)
+        public static int CountLines(string text)
         {
             return 0;
         }
 
-        public static void SaveImage(Atalasoft.Imaging.AtalaImage g,
-            string x)
+        public static void SaveImage(Atalasoft.Imaging.AtalaImage image, string fileName)
         {
         }
 
-        public static void SaveImageWithQuality(Atalasoft.Imaging.AtalaImage g, string x, int y)
+        public static void SaveImageWithQuality(Atalasoft.Imaging.AtalaImage image, string fileName, int quality)
         {
         }
 
-        public static void DeleteFile(string g)
+        public static void DeleteFile(string path)
         {           
         }
 
-        public static void MoveFile(string g, string x)
+        public static void MoveFile(string source, string destination)
         {            
         }
 
-        public static bool CopyFile(string g, string x)
+        public static bool CopyFile(string source, string destination)
         {
             return true;
         }
@@ -1891,8 +1878,8 @@ namespace App.Persistence2
         }
 
         #region transformed
-        public bool ReadXml(XmlReader g) { return true; }
-        public bool WriteXml(XmlWriter g) { return true; }
+        public bool ReadXml(XmlReader reader) { return true; }
+        public bool WriteXml(XmlWriter writer) { return true; }
 
         public RuleSet WorkflowContext
         {
@@ -1945,17 +1932,17 @@ namespace App.Configuration
 
         #region transformed
 
-        String GetModeName(ConfigMode g)
+        String GetModeName(ConfigMode mode)
         {
             return "";
         }
 
-        public bool ReadXml(XmlReader g)
+        public bool ReadXml(XmlReader reader)
         {
             return true;
         }
 
-        public bool WriteXml(XmlWriter g)
+        public bool WriteXml(XmlWriter writer)
         {
             return true;
         }

@@ -30,12 +30,12 @@ namespace App.ErrorReporting
 		/// <summary>
 		/// The exception that is thrown when there is an unhandled exception
 		/// </summary>
-		public void ShowError (Exception g)
+		public void ShowError (Exception exception)
         {
-			exception = g;
-			txtHeader.Text = g.Message;
+			this.exception = exception;
+			txtHeader.Text = exception.Message;
 
-			for (Exception inner = g; inner != null; inner = inner.InnerException)
+			for (Exception inner = exception; inner != null; inner = inner.InnerException)
 			{
 				AppendDetail (inner.GetType ().FullName);
 				AppendDetail (inner.Message);
@@ -45,20 +45,18 @@ namespace App.ErrorReporting
 			ShowDialog ();
 		}
 
-		private void AppendDetail (String g)
+		private void AppendDetail (String text)
         {
-			txtDetail.AppendText (g + Environment.NewLine);
+			txtDetail.AppendText (text + Environment.NewLine);
 		}
 
-		private void cmdContinue_Click (Object g,
-			System.EventArgs x)
+		private void cmdContinue_Click (Object sender, System.EventArgs e)
 		{
 			SharedState.LastDialogResult = DialogResult.Ignore;
 			Close ();
 		}
 
-		private void cmdExit_Click (Object g,
-			System.EventArgs x)
+		private void cmdExit_Click (Object sender, System.EventArgs e)
         {
 			SharedState.LastDialogResult = DialogResult.Abort;
 			Close ();
@@ -67,14 +65,14 @@ namespace App.ErrorReporting
 		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>
-		protected override void Dispose (bool g)
+		protected override void Dispose (bool disposing)
         {
-			if (g && components != null)
+			if (disposing && components != null)
 			{
 				components.Dispose ();
 			}
 
-			base.Dispose (g);
+			base.Dispose (disposing);
 		}
 
 		#endregion Methods

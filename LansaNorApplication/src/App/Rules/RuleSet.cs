@@ -41,7 +41,7 @@ namespace App.Rules
 
 		#region Methods - private
 
-		private string GetKindName (RuleSet.ItemKind before_after)
+		private string GetKindName (RuleSet.ItemKind kind)
         {
 			return "";
 		}

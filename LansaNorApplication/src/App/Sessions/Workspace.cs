@@ -169,12 +169,12 @@ namespace App.Sessions
 
 		#region WriteSearchingField
 
-		private bool WriteSearchingField (List<App.Files.FileEntry> date)
+		private bool WriteSearchingField (List<App.Files.FileEntry> entries)
         {
 			return true;
 		}
 
-		private bool WriteSearchingField (App.Documents3.DocumentItem document, List<App.Files.FileEntry> date)
+		private bool WriteSearchingField (App.Documents3.DocumentItem document, List<App.Files.FileEntry> entries)
 		{
 			return true;
 		}
