@@ -122,7 +122,6 @@ class NativeLibrary
 
 internal class SharedState
 {
-    #region Stubs
     internal static System.DateTime DefaultDate;
     internal static System.Windows.Forms.DialogResult LastDialogResult;
     internal static double Factor;
@@ -155,7 +154,6 @@ internal class SharedState
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
     }
-    #endregion
 }
 
 namespace App.Drawing2
@@ -166,7 +164,6 @@ namespace App.Drawing2
 
     public class TextPainter : IDisposable
     {
-        #region Stubs
         Graphics graphics;
 
         System.Drawing.Text.TextRenderingHint previousHint;
@@ -177,14 +174,10 @@ namespace App.Drawing2
         {
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
-        #endregion
-
-        #region transformed
 
         public void Dispose()
         {
         }
-        #endregion
     }
 }
 namespace App.Dialogs2
@@ -194,7 +187,6 @@ namespace App.Dialogs2
 
     public class MainWindow : Form
     {
-        #region stubs
         System.ComponentModel.IContainer components;
         System.Windows.Forms.Label label;
 
@@ -220,15 +212,12 @@ namespace App.Dialogs2
         void InitializeComponent()
         {
         }
-
-        #endregion
     }
 }
 namespace App.Layout
 {
     class StartupContext
     {
-        #region Stubs
         public StartupContext()
         {
         }
@@ -237,7 +226,6 @@ namespace App.Layout
         {
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
-        #endregion
     }
 }
 namespace App.Sorting3
@@ -248,7 +236,6 @@ namespace App.Sorting3
 
     public class SortOrderComparer : App.Ordering.Base.SortComparerBase, IComparer<int>
     {
-        #region stubs
         public SortOrderComparer(int sortSign)
         {
         }
@@ -262,7 +249,6 @@ namespace App.Sorting3
         {
             return 0;
         }
-        #endregion
 
     }
 }
@@ -312,7 +298,6 @@ namespace App.Scanning
 
         public App.Documents3.DocumentItem currentDocument;
 
-        #region stubs
         public ScanResult()
         {
         }
@@ -346,7 +331,6 @@ namespace App.Scanning
         {
             return 0;
         }
-        #endregion
     }
 }
 namespace App.Tagging
@@ -378,8 +362,6 @@ namespace App.Tagging
         {
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
-
-        #region transformed
 
         public TagStore TagStore
         {
@@ -470,7 +452,6 @@ namespace App.Tagging
         {
             return null;
         }
-        #endregion
 
         public ScanSession() { }
     }
@@ -498,8 +479,6 @@ namespace App.Storage
         {
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
-
-        #region transformed
 
         public int Count
         {
@@ -573,7 +552,6 @@ namespace App.Storage
         public void Deselect(int index)
         {
         }
-        #endregion
 
         public TagStore() { }
     }
@@ -586,7 +564,7 @@ namespace App.Rendering
 
     public class GraphicsRenderer : IDisposable
     {
-        #region 
+        #region fields
         Graphics graphics;
 
         SmoothingMode previousMode;
@@ -597,7 +575,6 @@ namespace App.Rendering
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        #region transformed
         public GraphicsRenderer(Graphics g)
         {
         }
@@ -605,7 +582,6 @@ namespace App.Rendering
         public void Dispose()
         {
         }
-        #endregion
     }
 }
 namespace App.Models
@@ -628,8 +604,6 @@ namespace App.Models
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        #region transformed
-
         public List<App.Records.RecordEntry> Pages
         {
             get
@@ -637,8 +611,6 @@ namespace App.Models
                 return pages;
             }
         }
-
-        #endregion
     }
 }
 namespace App.Options2
@@ -696,7 +668,6 @@ namespace App.Options2
         System.Windows.Forms.HelpProvider helpProvider;
         #endregion
 
-        #region transformed
         public SettingsForm()
         {
         }
@@ -747,7 +718,6 @@ namespace App.Options2
         void UpdateControls()
         {
         }
-        #endregion
     }
 }
 namespace App.Sessions2
@@ -780,7 +750,6 @@ namespace App.Sessions2
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        #region transformed
         public int Count
         {
             get
@@ -867,7 +836,6 @@ namespace App.Sessions2
         {
             return true;
         }
-        #endregion
     }
 }
 namespace App.Serialization
@@ -896,10 +864,8 @@ namespace App.Serialization
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        #region stubs
         public bool ReadXml(XmlReader reader) { return true; }
         public bool WriteXml(XmlWriter writer) { return true; }
-        #endregion
     }
 }
 namespace App.Encoding
@@ -959,7 +925,6 @@ namespace App.Records2
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        #region transformed
         public List<int> Indices
         {
             get
@@ -991,8 +956,6 @@ namespace App.Records2
                 return this.keyValues;
             }
         }
-
-        #endregion
     }
 }
 namespace App.Prompts2
@@ -1125,7 +1088,6 @@ namespace App.Information
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        #region transformed
         void InitializeComponent()
         {
         }
@@ -1147,7 +1109,6 @@ namespace App.Information
 
             base.Dispose(disposing);
         }
-        #endregion
     }
 }
 namespace App.Items
@@ -1271,8 +1232,6 @@ namespace App.Theming
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        #region transformed
-
         protected override void OnRenderButtonBackground(ToolStripItemRenderEventArgs e)
         {
         }
@@ -1306,7 +1265,6 @@ namespace App.Theming
         {
             return null;
         }
-        #endregion
 
         #region subclasses
         class ButtonColorTable
@@ -1371,7 +1329,6 @@ namespace App.Documents3
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        #region transformed
         public String FormatKey(App.Documents2.DocumentInfo document)
         {
             return "";
@@ -1385,7 +1342,6 @@ namespace App.Documents3
         public void SetRevision(int revision)
         {
         }
-        #endregion
     }
 }
 namespace App.Reports
@@ -1422,7 +1378,6 @@ namespace App.Reports
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        #region transformed
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -1444,7 +1399,6 @@ namespace App.Reports
         public void ShowReport(object g, string x, List<string> y)
         {
         }
-        #endregion
     }
 }
 namespace App.Editing
@@ -1468,8 +1422,6 @@ namespace App.Editing
         {
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
-
-        #region transformed
 
         protected override void Dispose(bool disposing)
         {
@@ -1509,7 +1461,6 @@ namespace App.Editing
         void okButton_Click(object sender, System.EventArgs e)
         {
         }
-        #endregion
     }
 }
 namespace App.Status
@@ -1630,7 +1581,6 @@ namespace App.Helpers2
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        #region transformed
         public static bool IsEnabled()
         {
             return true;
@@ -1639,7 +1589,6 @@ namespace App.Helpers2
         public static void Refresh()
         {
         }
-        #endregion
     }
 }
 namespace App.Viewers
@@ -1670,7 +1619,6 @@ namespace App.Viewers
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        #region transformed
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -1697,7 +1645,6 @@ namespace App.Viewers
         void closeButton_Click(object sender, System.EventArgs e)
         {
         }
-        #endregion
     }
 }
 namespace App.Utilities
@@ -1721,7 +1668,6 @@ namespace App.Utilities
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        #region transformed
         static void PrepareFile(string path)
         {
         }
@@ -1854,7 +1800,6 @@ namespace App.Utilities
         {
             return true;
         }
-        #endregion
     }
 }
 namespace App.Persistence2
@@ -1877,7 +1822,6 @@ namespace App.Persistence2
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        #region transformed
         public bool ReadXml(XmlReader reader) { return true; }
         public bool WriteXml(XmlWriter writer) { return true; }
 
@@ -1888,7 +1832,6 @@ namespace App.Persistence2
                 return this.workflowContext;
             }
         }
-        #endregion
     }
 }
 namespace App.Configuration
@@ -1930,8 +1873,6 @@ namespace App.Configuration
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-        #region transformed
-
         String GetModeName(ConfigMode mode)
         {
             return "";
@@ -1953,7 +1894,6 @@ namespace App.Configuration
             Second = 1,
             Third = 2,
         }
-        #endregion
     }
 }
 namespace App.Scanning2
