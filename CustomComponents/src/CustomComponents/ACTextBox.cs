@@ -209,7 +209,7 @@ namespace CustomComponents
             internalListBox.Show();
 
             if (ListBoxBelow == ListBoxPosition.Below)
-                loc.Y += (int)Math.Ceiling((double)Font.GetHeight()) + 2;//using fixed value to make it look nice :D otherwise f(fontSize)
+                loc.Y += (int)Math.Ceiling(Font.GetHeight()) + 2;//using fixed value to make it look nice :D otherwise f(fontSize)
             else
                 loc.Y -= internalListBox.Height - 2;
 
@@ -251,8 +251,6 @@ namespace CustomComponents
 
             int selIndex = SelectionStart;
 
-            string s = Text;
-
             int curIndex = selIndex;
 
             while (curIndex < Text.Length && Text[curIndex] != ',')
@@ -260,7 +258,7 @@ namespace CustomComponents
 
 
 
-            int prefixIdx = PrefixStarts(selIndex, s);
+            int prefixIdx = PrefixStarts(selIndex, Text);
             if (curIndex < Text.Length)
             {
                 if (Text[curIndex] != ',') name += ", ";

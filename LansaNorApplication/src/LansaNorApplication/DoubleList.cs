@@ -58,14 +58,12 @@ namespace LansaNorApplication
 			return null;
 		}
 
-		protected virtual int FirstOccurenceBinarySearch (
+		protected virtual int FirstOccurrenceBinarySearch (
 			SNTKeyValuePair<K, V> kvp,
 			List<SNTKeyValuePair<K, V>> sortedRepository
 		)
 		{
-			int ret = 0 ;
-
-            return ret;
+			return 0 ;
 		}
 
 		private void GetKeyValues (K key, 
