@@ -387,7 +387,7 @@ namespace App.Tagging
             }
         }
 
-        public Workspace Workflow
+        public Workspace Workspace
         {
             get
             {
@@ -1009,18 +1009,13 @@ namespace App.Resources3
 
     internal static class ResourceHolder
     {
-
-        // Fields
         static ResourceManager resourceManager;
 
-        // Methods
         static ResourceHolder()
         {
             NativeLibrary.EnsureNativeLibraryLoaded();
         }
 
-
-        // Properties
         public static ResourceManager ResourceManager
         {
             get

@@ -63,7 +63,7 @@ namespace Browser
         private NumberFormatInfo m_NFI;
         public RequestState _requestState;
         public byte[] ImageBytes;
-        private IAsyncResult m_AsnycResult;
+        private IAsyncResult m_AsyncResult;
         public ManualResetEvent LoadCompleted;
         private ToolStripButton m_VerticalToolbarButton;
         private ToolStripButton m_HorizontalToolbarButton;
